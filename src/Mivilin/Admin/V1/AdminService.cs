@@ -15,6 +15,1610 @@ namespace Mivilin.Admin.V1 {
     /// </summary>
     public partial class AdminServiceClient : grpc::ClientBase<AdminServiceClient>
     {
+      /// <summary>Creates a new client for AdminService</summary>
+      /// <param name="channel">The channel to use to make remote calls.</param>
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public AdminServiceClient(grpc::ChannelBase channel) : base(channel)
+      {
+      }
+      /// <summary>Creates a new client for AdminService that uses a custom <c>CallInvoker</c>.</summary>
+      /// <param name="callInvoker">The callInvoker to use to make remote calls.</param>
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public AdminServiceClient(grpc::CallInvoker callInvoker) : base(callInvoker)
+      {
+      }
+      /// <summary>Protected parameterless constructor to allow creation of test doubles.</summary>
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      protected AdminServiceClient() : base()
+      {
+      }
+      /// <summary>Protected constructor to allow creation of configured clients.</summary>
+      /// <param name="configuration">The client configuration.</param>
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      protected AdminServiceClient(ClientBaseConfiguration configuration) : base(configuration)
+      {
+      }
+
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.HealthzResponse Healthz(global::Mivilin.Admin.V1.HealthzRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return Healthz(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.HealthzResponse Healthz(global::Mivilin.Admin.V1.HealthzRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_Healthz, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.HealthzResponse> HealthzAsync(global::Mivilin.Admin.V1.HealthzRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return HealthzAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.HealthzResponse> HealthzAsync(global::Mivilin.Admin.V1.HealthzRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_Healthz, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.GetSupportedLanguagesResponse GetSupportedLanguages(global::Mivilin.Admin.V1.GetSupportedLanguagesRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetSupportedLanguages(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.GetSupportedLanguagesResponse GetSupportedLanguages(global::Mivilin.Admin.V1.GetSupportedLanguagesRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_GetSupportedLanguages, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.GetSupportedLanguagesResponse> GetSupportedLanguagesAsync(global::Mivilin.Admin.V1.GetSupportedLanguagesRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetSupportedLanguagesAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.GetSupportedLanguagesResponse> GetSupportedLanguagesAsync(global::Mivilin.Admin.V1.GetSupportedLanguagesRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_GetSupportedLanguages, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.IsOrgUniqueResponse IsOrgUnique(global::Mivilin.Admin.V1.IsOrgUniqueRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return IsOrgUnique(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.IsOrgUniqueResponse IsOrgUnique(global::Mivilin.Admin.V1.IsOrgUniqueRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_IsOrgUnique, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.IsOrgUniqueResponse> IsOrgUniqueAsync(global::Mivilin.Admin.V1.IsOrgUniqueRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return IsOrgUniqueAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.IsOrgUniqueResponse> IsOrgUniqueAsync(global::Mivilin.Admin.V1.IsOrgUniqueRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_IsOrgUnique, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.GetOrgByIDResponse GetOrgByID(global::Mivilin.Admin.V1.GetOrgByIDRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetOrgByID(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.GetOrgByIDResponse GetOrgByID(global::Mivilin.Admin.V1.GetOrgByIDRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_GetOrgByID, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.GetOrgByIDResponse> GetOrgByIDAsync(global::Mivilin.Admin.V1.GetOrgByIDRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetOrgByIDAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.GetOrgByIDResponse> GetOrgByIDAsync(global::Mivilin.Admin.V1.GetOrgByIDRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_GetOrgByID, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.ListOrgsResponse ListOrgs(global::Mivilin.Admin.V1.ListOrgsRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return ListOrgs(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.ListOrgsResponse ListOrgs(global::Mivilin.Admin.V1.ListOrgsRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_ListOrgs, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.ListOrgsResponse> ListOrgsAsync(global::Mivilin.Admin.V1.ListOrgsRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return ListOrgsAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.ListOrgsResponse> ListOrgsAsync(global::Mivilin.Admin.V1.ListOrgsRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_ListOrgs, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.SetUpOrgResponse SetUpOrg(global::Mivilin.Admin.V1.SetUpOrgRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return SetUpOrg(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.SetUpOrgResponse SetUpOrg(global::Mivilin.Admin.V1.SetUpOrgRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_SetUpOrg, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.SetUpOrgResponse> SetUpOrgAsync(global::Mivilin.Admin.V1.SetUpOrgRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return SetUpOrgAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.SetUpOrgResponse> SetUpOrgAsync(global::Mivilin.Admin.V1.SetUpOrgRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_SetUpOrg, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.GetIDPByIDResponse GetIDPByID(global::Mivilin.Admin.V1.GetIDPByIDRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetIDPByID(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.GetIDPByIDResponse GetIDPByID(global::Mivilin.Admin.V1.GetIDPByIDRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_GetIDPByID, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.GetIDPByIDResponse> GetIDPByIDAsync(global::Mivilin.Admin.V1.GetIDPByIDRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetIDPByIDAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.GetIDPByIDResponse> GetIDPByIDAsync(global::Mivilin.Admin.V1.GetIDPByIDRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_GetIDPByID, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.ListIDPsResponse ListIDPs(global::Mivilin.Admin.V1.ListIDPsRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return ListIDPs(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.ListIDPsResponse ListIDPs(global::Mivilin.Admin.V1.ListIDPsRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_ListIDPs, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.ListIDPsResponse> ListIDPsAsync(global::Mivilin.Admin.V1.ListIDPsRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return ListIDPsAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.ListIDPsResponse> ListIDPsAsync(global::Mivilin.Admin.V1.ListIDPsRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_ListIDPs, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.AddOIDCIDPResponse AddOIDCIDP(global::Mivilin.Admin.V1.AddOIDCIDPRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return AddOIDCIDP(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.AddOIDCIDPResponse AddOIDCIDP(global::Mivilin.Admin.V1.AddOIDCIDPRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_AddOIDCIDP, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.AddOIDCIDPResponse> AddOIDCIDPAsync(global::Mivilin.Admin.V1.AddOIDCIDPRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return AddOIDCIDPAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.AddOIDCIDPResponse> AddOIDCIDPAsync(global::Mivilin.Admin.V1.AddOIDCIDPRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_AddOIDCIDP, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.UpdateIDPResponse UpdateIDP(global::Mivilin.Admin.V1.UpdateIDPRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return UpdateIDP(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.UpdateIDPResponse UpdateIDP(global::Mivilin.Admin.V1.UpdateIDPRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_UpdateIDP, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.UpdateIDPResponse> UpdateIDPAsync(global::Mivilin.Admin.V1.UpdateIDPRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return UpdateIDPAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.UpdateIDPResponse> UpdateIDPAsync(global::Mivilin.Admin.V1.UpdateIDPRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_UpdateIDP, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.DeactivateIDPResponse DeactivateIDP(global::Mivilin.Admin.V1.DeactivateIDPRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return DeactivateIDP(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.DeactivateIDPResponse DeactivateIDP(global::Mivilin.Admin.V1.DeactivateIDPRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_DeactivateIDP, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.DeactivateIDPResponse> DeactivateIDPAsync(global::Mivilin.Admin.V1.DeactivateIDPRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return DeactivateIDPAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.DeactivateIDPResponse> DeactivateIDPAsync(global::Mivilin.Admin.V1.DeactivateIDPRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_DeactivateIDP, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.ReactivateIDPResponse ReactivateIDP(global::Mivilin.Admin.V1.ReactivateIDPRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return ReactivateIDP(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.ReactivateIDPResponse ReactivateIDP(global::Mivilin.Admin.V1.ReactivateIDPRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_ReactivateIDP, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.ReactivateIDPResponse> ReactivateIDPAsync(global::Mivilin.Admin.V1.ReactivateIDPRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return ReactivateIDPAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.ReactivateIDPResponse> ReactivateIDPAsync(global::Mivilin.Admin.V1.ReactivateIDPRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_ReactivateIDP, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.RemoveIDPResponse RemoveIDP(global::Mivilin.Admin.V1.RemoveIDPRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return RemoveIDP(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.RemoveIDPResponse RemoveIDP(global::Mivilin.Admin.V1.RemoveIDPRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_RemoveIDP, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.RemoveIDPResponse> RemoveIDPAsync(global::Mivilin.Admin.V1.RemoveIDPRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return RemoveIDPAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.RemoveIDPResponse> RemoveIDPAsync(global::Mivilin.Admin.V1.RemoveIDPRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_RemoveIDP, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.UpdateIDPOIDCConfigResponse UpdateIDPOIDCConfig(global::Mivilin.Admin.V1.UpdateIDPOIDCConfigRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return UpdateIDPOIDCConfig(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.UpdateIDPOIDCConfigResponse UpdateIDPOIDCConfig(global::Mivilin.Admin.V1.UpdateIDPOIDCConfigRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_UpdateIDPOIDCConfig, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.UpdateIDPOIDCConfigResponse> UpdateIDPOIDCConfigAsync(global::Mivilin.Admin.V1.UpdateIDPOIDCConfigRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return UpdateIDPOIDCConfigAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.UpdateIDPOIDCConfigResponse> UpdateIDPOIDCConfigAsync(global::Mivilin.Admin.V1.UpdateIDPOIDCConfigRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_UpdateIDPOIDCConfig, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.GetDefaultFeaturesResponse GetDefaultFeatures(global::Mivilin.Admin.V1.GetDefaultFeaturesRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetDefaultFeatures(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.GetDefaultFeaturesResponse GetDefaultFeatures(global::Mivilin.Admin.V1.GetDefaultFeaturesRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_GetDefaultFeatures, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.GetDefaultFeaturesResponse> GetDefaultFeaturesAsync(global::Mivilin.Admin.V1.GetDefaultFeaturesRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetDefaultFeaturesAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.GetDefaultFeaturesResponse> GetDefaultFeaturesAsync(global::Mivilin.Admin.V1.GetDefaultFeaturesRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_GetDefaultFeatures, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.SetDefaultFeaturesResponse SetDefaultFeatures(global::Mivilin.Admin.V1.SetDefaultFeaturesRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return SetDefaultFeatures(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.SetDefaultFeaturesResponse SetDefaultFeatures(global::Mivilin.Admin.V1.SetDefaultFeaturesRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_SetDefaultFeatures, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.SetDefaultFeaturesResponse> SetDefaultFeaturesAsync(global::Mivilin.Admin.V1.SetDefaultFeaturesRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return SetDefaultFeaturesAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.SetDefaultFeaturesResponse> SetDefaultFeaturesAsync(global::Mivilin.Admin.V1.SetDefaultFeaturesRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_SetDefaultFeatures, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.GetOrgFeaturesResponse GetOrgFeatures(global::Mivilin.Admin.V1.GetOrgFeaturesRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetOrgFeatures(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.GetOrgFeaturesResponse GetOrgFeatures(global::Mivilin.Admin.V1.GetOrgFeaturesRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_GetOrgFeatures, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.GetOrgFeaturesResponse> GetOrgFeaturesAsync(global::Mivilin.Admin.V1.GetOrgFeaturesRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetOrgFeaturesAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.GetOrgFeaturesResponse> GetOrgFeaturesAsync(global::Mivilin.Admin.V1.GetOrgFeaturesRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_GetOrgFeatures, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.SetOrgFeaturesResponse SetOrgFeatures(global::Mivilin.Admin.V1.SetOrgFeaturesRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return SetOrgFeatures(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.SetOrgFeaturesResponse SetOrgFeatures(global::Mivilin.Admin.V1.SetOrgFeaturesRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_SetOrgFeatures, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.SetOrgFeaturesResponse> SetOrgFeaturesAsync(global::Mivilin.Admin.V1.SetOrgFeaturesRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return SetOrgFeaturesAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.SetOrgFeaturesResponse> SetOrgFeaturesAsync(global::Mivilin.Admin.V1.SetOrgFeaturesRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_SetOrgFeatures, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.ResetOrgFeaturesResponse ResetOrgFeatures(global::Mivilin.Admin.V1.ResetOrgFeaturesRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return ResetOrgFeatures(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.ResetOrgFeaturesResponse ResetOrgFeatures(global::Mivilin.Admin.V1.ResetOrgFeaturesRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_ResetOrgFeatures, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.ResetOrgFeaturesResponse> ResetOrgFeaturesAsync(global::Mivilin.Admin.V1.ResetOrgFeaturesRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return ResetOrgFeaturesAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.ResetOrgFeaturesResponse> ResetOrgFeaturesAsync(global::Mivilin.Admin.V1.ResetOrgFeaturesRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_ResetOrgFeatures, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.GetOrgIAMPolicyResponse GetOrgIAMPolicy(global::Mivilin.Admin.V1.GetOrgIAMPolicyRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetOrgIAMPolicy(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.GetOrgIAMPolicyResponse GetOrgIAMPolicy(global::Mivilin.Admin.V1.GetOrgIAMPolicyRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_GetOrgIAMPolicy, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.GetOrgIAMPolicyResponse> GetOrgIAMPolicyAsync(global::Mivilin.Admin.V1.GetOrgIAMPolicyRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetOrgIAMPolicyAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.GetOrgIAMPolicyResponse> GetOrgIAMPolicyAsync(global::Mivilin.Admin.V1.GetOrgIAMPolicyRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_GetOrgIAMPolicy, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.UpdateOrgIAMPolicyResponse UpdateOrgIAMPolicy(global::Mivilin.Admin.V1.UpdateOrgIAMPolicyRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return UpdateOrgIAMPolicy(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.UpdateOrgIAMPolicyResponse UpdateOrgIAMPolicy(global::Mivilin.Admin.V1.UpdateOrgIAMPolicyRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_UpdateOrgIAMPolicy, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.UpdateOrgIAMPolicyResponse> UpdateOrgIAMPolicyAsync(global::Mivilin.Admin.V1.UpdateOrgIAMPolicyRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return UpdateOrgIAMPolicyAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.UpdateOrgIAMPolicyResponse> UpdateOrgIAMPolicyAsync(global::Mivilin.Admin.V1.UpdateOrgIAMPolicyRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_UpdateOrgIAMPolicy, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.GetCustomOrgIAMPolicyResponse GetCustomOrgIAMPolicy(global::Mivilin.Admin.V1.GetCustomOrgIAMPolicyRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetCustomOrgIAMPolicy(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.GetCustomOrgIAMPolicyResponse GetCustomOrgIAMPolicy(global::Mivilin.Admin.V1.GetCustomOrgIAMPolicyRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_GetCustomOrgIAMPolicy, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.GetCustomOrgIAMPolicyResponse> GetCustomOrgIAMPolicyAsync(global::Mivilin.Admin.V1.GetCustomOrgIAMPolicyRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetCustomOrgIAMPolicyAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.GetCustomOrgIAMPolicyResponse> GetCustomOrgIAMPolicyAsync(global::Mivilin.Admin.V1.GetCustomOrgIAMPolicyRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_GetCustomOrgIAMPolicy, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.AddCustomOrgIAMPolicyResponse AddCustomOrgIAMPolicy(global::Mivilin.Admin.V1.AddCustomOrgIAMPolicyRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return AddCustomOrgIAMPolicy(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.AddCustomOrgIAMPolicyResponse AddCustomOrgIAMPolicy(global::Mivilin.Admin.V1.AddCustomOrgIAMPolicyRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_AddCustomOrgIAMPolicy, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.AddCustomOrgIAMPolicyResponse> AddCustomOrgIAMPolicyAsync(global::Mivilin.Admin.V1.AddCustomOrgIAMPolicyRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return AddCustomOrgIAMPolicyAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.AddCustomOrgIAMPolicyResponse> AddCustomOrgIAMPolicyAsync(global::Mivilin.Admin.V1.AddCustomOrgIAMPolicyRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_AddCustomOrgIAMPolicy, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.UpdateCustomOrgIAMPolicyResponse UpdateCustomOrgIAMPolicy(global::Mivilin.Admin.V1.UpdateCustomOrgIAMPolicyRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return UpdateCustomOrgIAMPolicy(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.UpdateCustomOrgIAMPolicyResponse UpdateCustomOrgIAMPolicy(global::Mivilin.Admin.V1.UpdateCustomOrgIAMPolicyRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_UpdateCustomOrgIAMPolicy, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.UpdateCustomOrgIAMPolicyResponse> UpdateCustomOrgIAMPolicyAsync(global::Mivilin.Admin.V1.UpdateCustomOrgIAMPolicyRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return UpdateCustomOrgIAMPolicyAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.UpdateCustomOrgIAMPolicyResponse> UpdateCustomOrgIAMPolicyAsync(global::Mivilin.Admin.V1.UpdateCustomOrgIAMPolicyRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_UpdateCustomOrgIAMPolicy, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.ResetCustomOrgIAMPolicyToDefaultResponse ResetCustomOrgIAMPolicyToDefault(global::Mivilin.Admin.V1.ResetCustomOrgIAMPolicyToDefaultRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return ResetCustomOrgIAMPolicyToDefault(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.ResetCustomOrgIAMPolicyToDefaultResponse ResetCustomOrgIAMPolicyToDefault(global::Mivilin.Admin.V1.ResetCustomOrgIAMPolicyToDefaultRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_ResetCustomOrgIAMPolicyToDefault, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.ResetCustomOrgIAMPolicyToDefaultResponse> ResetCustomOrgIAMPolicyToDefaultAsync(global::Mivilin.Admin.V1.ResetCustomOrgIAMPolicyToDefaultRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return ResetCustomOrgIAMPolicyToDefaultAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.ResetCustomOrgIAMPolicyToDefaultResponse> ResetCustomOrgIAMPolicyToDefaultAsync(global::Mivilin.Admin.V1.ResetCustomOrgIAMPolicyToDefaultRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_ResetCustomOrgIAMPolicyToDefault, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.GetLabelPolicyResponse GetLabelPolicy(global::Mivilin.Admin.V1.GetLabelPolicyRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetLabelPolicy(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.GetLabelPolicyResponse GetLabelPolicy(global::Mivilin.Admin.V1.GetLabelPolicyRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_GetLabelPolicy, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.GetLabelPolicyResponse> GetLabelPolicyAsync(global::Mivilin.Admin.V1.GetLabelPolicyRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetLabelPolicyAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.GetLabelPolicyResponse> GetLabelPolicyAsync(global::Mivilin.Admin.V1.GetLabelPolicyRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_GetLabelPolicy, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.GetPreviewLabelPolicyResponse GetPreviewLabelPolicy(global::Mivilin.Admin.V1.GetPreviewLabelPolicyRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetPreviewLabelPolicy(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.GetPreviewLabelPolicyResponse GetPreviewLabelPolicy(global::Mivilin.Admin.V1.GetPreviewLabelPolicyRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_GetPreviewLabelPolicy, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.GetPreviewLabelPolicyResponse> GetPreviewLabelPolicyAsync(global::Mivilin.Admin.V1.GetPreviewLabelPolicyRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetPreviewLabelPolicyAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.GetPreviewLabelPolicyResponse> GetPreviewLabelPolicyAsync(global::Mivilin.Admin.V1.GetPreviewLabelPolicyRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_GetPreviewLabelPolicy, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.UpdateLabelPolicyResponse UpdateLabelPolicy(global::Mivilin.Admin.V1.UpdateLabelPolicyRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return UpdateLabelPolicy(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.UpdateLabelPolicyResponse UpdateLabelPolicy(global::Mivilin.Admin.V1.UpdateLabelPolicyRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_UpdateLabelPolicy, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.UpdateLabelPolicyResponse> UpdateLabelPolicyAsync(global::Mivilin.Admin.V1.UpdateLabelPolicyRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return UpdateLabelPolicyAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.UpdateLabelPolicyResponse> UpdateLabelPolicyAsync(global::Mivilin.Admin.V1.UpdateLabelPolicyRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_UpdateLabelPolicy, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.ActivateLabelPolicyResponse ActivateLabelPolicy(global::Mivilin.Admin.V1.ActivateLabelPolicyRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return ActivateLabelPolicy(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.ActivateLabelPolicyResponse ActivateLabelPolicy(global::Mivilin.Admin.V1.ActivateLabelPolicyRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_ActivateLabelPolicy, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.ActivateLabelPolicyResponse> ActivateLabelPolicyAsync(global::Mivilin.Admin.V1.ActivateLabelPolicyRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return ActivateLabelPolicyAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.ActivateLabelPolicyResponse> ActivateLabelPolicyAsync(global::Mivilin.Admin.V1.ActivateLabelPolicyRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_ActivateLabelPolicy, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.RemoveLabelPolicyLogoResponse RemoveLabelPolicyLogo(global::Mivilin.Admin.V1.RemoveLabelPolicyLogoRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return RemoveLabelPolicyLogo(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.RemoveLabelPolicyLogoResponse RemoveLabelPolicyLogo(global::Mivilin.Admin.V1.RemoveLabelPolicyLogoRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_RemoveLabelPolicyLogo, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.RemoveLabelPolicyLogoResponse> RemoveLabelPolicyLogoAsync(global::Mivilin.Admin.V1.RemoveLabelPolicyLogoRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return RemoveLabelPolicyLogoAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.RemoveLabelPolicyLogoResponse> RemoveLabelPolicyLogoAsync(global::Mivilin.Admin.V1.RemoveLabelPolicyLogoRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_RemoveLabelPolicyLogo, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.RemoveLabelPolicyLogoDarkResponse RemoveLabelPolicyLogoDark(global::Mivilin.Admin.V1.RemoveLabelPolicyLogoDarkRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return RemoveLabelPolicyLogoDark(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.RemoveLabelPolicyLogoDarkResponse RemoveLabelPolicyLogoDark(global::Mivilin.Admin.V1.RemoveLabelPolicyLogoDarkRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_RemoveLabelPolicyLogoDark, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.RemoveLabelPolicyLogoDarkResponse> RemoveLabelPolicyLogoDarkAsync(global::Mivilin.Admin.V1.RemoveLabelPolicyLogoDarkRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return RemoveLabelPolicyLogoDarkAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.RemoveLabelPolicyLogoDarkResponse> RemoveLabelPolicyLogoDarkAsync(global::Mivilin.Admin.V1.RemoveLabelPolicyLogoDarkRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_RemoveLabelPolicyLogoDark, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.RemoveLabelPolicyIconResponse RemoveLabelPolicyIcon(global::Mivilin.Admin.V1.RemoveLabelPolicyIconRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return RemoveLabelPolicyIcon(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.RemoveLabelPolicyIconResponse RemoveLabelPolicyIcon(global::Mivilin.Admin.V1.RemoveLabelPolicyIconRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_RemoveLabelPolicyIcon, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.RemoveLabelPolicyIconResponse> RemoveLabelPolicyIconAsync(global::Mivilin.Admin.V1.RemoveLabelPolicyIconRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return RemoveLabelPolicyIconAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.RemoveLabelPolicyIconResponse> RemoveLabelPolicyIconAsync(global::Mivilin.Admin.V1.RemoveLabelPolicyIconRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_RemoveLabelPolicyIcon, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.RemoveLabelPolicyIconDarkResponse RemoveLabelPolicyIconDark(global::Mivilin.Admin.V1.RemoveLabelPolicyIconDarkRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return RemoveLabelPolicyIconDark(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.RemoveLabelPolicyIconDarkResponse RemoveLabelPolicyIconDark(global::Mivilin.Admin.V1.RemoveLabelPolicyIconDarkRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_RemoveLabelPolicyIconDark, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.RemoveLabelPolicyIconDarkResponse> RemoveLabelPolicyIconDarkAsync(global::Mivilin.Admin.V1.RemoveLabelPolicyIconDarkRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return RemoveLabelPolicyIconDarkAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.RemoveLabelPolicyIconDarkResponse> RemoveLabelPolicyIconDarkAsync(global::Mivilin.Admin.V1.RemoveLabelPolicyIconDarkRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_RemoveLabelPolicyIconDark, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.RemoveLabelPolicyFontResponse RemoveLabelPolicyFont(global::Mivilin.Admin.V1.RemoveLabelPolicyFontRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return RemoveLabelPolicyFont(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.RemoveLabelPolicyFontResponse RemoveLabelPolicyFont(global::Mivilin.Admin.V1.RemoveLabelPolicyFontRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_RemoveLabelPolicyFont, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.RemoveLabelPolicyFontResponse> RemoveLabelPolicyFontAsync(global::Mivilin.Admin.V1.RemoveLabelPolicyFontRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return RemoveLabelPolicyFontAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.RemoveLabelPolicyFontResponse> RemoveLabelPolicyFontAsync(global::Mivilin.Admin.V1.RemoveLabelPolicyFontRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_RemoveLabelPolicyFont, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.GetLoginPolicyResponse GetLoginPolicy(global::Mivilin.Admin.V1.GetLoginPolicyRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetLoginPolicy(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.GetLoginPolicyResponse GetLoginPolicy(global::Mivilin.Admin.V1.GetLoginPolicyRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_GetLoginPolicy, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.GetLoginPolicyResponse> GetLoginPolicyAsync(global::Mivilin.Admin.V1.GetLoginPolicyRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetLoginPolicyAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.GetLoginPolicyResponse> GetLoginPolicyAsync(global::Mivilin.Admin.V1.GetLoginPolicyRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_GetLoginPolicy, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.UpdateLoginPolicyResponse UpdateLoginPolicy(global::Mivilin.Admin.V1.UpdateLoginPolicyRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return UpdateLoginPolicy(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.UpdateLoginPolicyResponse UpdateLoginPolicy(global::Mivilin.Admin.V1.UpdateLoginPolicyRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_UpdateLoginPolicy, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.UpdateLoginPolicyResponse> UpdateLoginPolicyAsync(global::Mivilin.Admin.V1.UpdateLoginPolicyRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return UpdateLoginPolicyAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.UpdateLoginPolicyResponse> UpdateLoginPolicyAsync(global::Mivilin.Admin.V1.UpdateLoginPolicyRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_UpdateLoginPolicy, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.ListLoginPolicyIDPsResponse ListLoginPolicyIDPs(global::Mivilin.Admin.V1.ListLoginPolicyIDPsRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return ListLoginPolicyIDPs(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.ListLoginPolicyIDPsResponse ListLoginPolicyIDPs(global::Mivilin.Admin.V1.ListLoginPolicyIDPsRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_ListLoginPolicyIDPs, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.ListLoginPolicyIDPsResponse> ListLoginPolicyIDPsAsync(global::Mivilin.Admin.V1.ListLoginPolicyIDPsRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return ListLoginPolicyIDPsAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.ListLoginPolicyIDPsResponse> ListLoginPolicyIDPsAsync(global::Mivilin.Admin.V1.ListLoginPolicyIDPsRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_ListLoginPolicyIDPs, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.AddIDPToLoginPolicyResponse AddIDPToLoginPolicy(global::Mivilin.Admin.V1.AddIDPToLoginPolicyRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return AddIDPToLoginPolicy(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.AddIDPToLoginPolicyResponse AddIDPToLoginPolicy(global::Mivilin.Admin.V1.AddIDPToLoginPolicyRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_AddIDPToLoginPolicy, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.AddIDPToLoginPolicyResponse> AddIDPToLoginPolicyAsync(global::Mivilin.Admin.V1.AddIDPToLoginPolicyRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return AddIDPToLoginPolicyAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.AddIDPToLoginPolicyResponse> AddIDPToLoginPolicyAsync(global::Mivilin.Admin.V1.AddIDPToLoginPolicyRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_AddIDPToLoginPolicy, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.RemoveIDPFromLoginPolicyResponse RemoveIDPFromLoginPolicy(global::Mivilin.Admin.V1.RemoveIDPFromLoginPolicyRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return RemoveIDPFromLoginPolicy(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.RemoveIDPFromLoginPolicyResponse RemoveIDPFromLoginPolicy(global::Mivilin.Admin.V1.RemoveIDPFromLoginPolicyRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_RemoveIDPFromLoginPolicy, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.RemoveIDPFromLoginPolicyResponse> RemoveIDPFromLoginPolicyAsync(global::Mivilin.Admin.V1.RemoveIDPFromLoginPolicyRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return RemoveIDPFromLoginPolicyAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.RemoveIDPFromLoginPolicyResponse> RemoveIDPFromLoginPolicyAsync(global::Mivilin.Admin.V1.RemoveIDPFromLoginPolicyRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_RemoveIDPFromLoginPolicy, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.ListLoginPolicySecondFactorsResponse ListLoginPolicySecondFactors(global::Mivilin.Admin.V1.ListLoginPolicySecondFactorsRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return ListLoginPolicySecondFactors(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.ListLoginPolicySecondFactorsResponse ListLoginPolicySecondFactors(global::Mivilin.Admin.V1.ListLoginPolicySecondFactorsRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_ListLoginPolicySecondFactors, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.ListLoginPolicySecondFactorsResponse> ListLoginPolicySecondFactorsAsync(global::Mivilin.Admin.V1.ListLoginPolicySecondFactorsRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return ListLoginPolicySecondFactorsAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.ListLoginPolicySecondFactorsResponse> ListLoginPolicySecondFactorsAsync(global::Mivilin.Admin.V1.ListLoginPolicySecondFactorsRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_ListLoginPolicySecondFactors, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.AddSecondFactorToLoginPolicyResponse AddSecondFactorToLoginPolicy(global::Mivilin.Admin.V1.AddSecondFactorToLoginPolicyRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return AddSecondFactorToLoginPolicy(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.AddSecondFactorToLoginPolicyResponse AddSecondFactorToLoginPolicy(global::Mivilin.Admin.V1.AddSecondFactorToLoginPolicyRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_AddSecondFactorToLoginPolicy, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.AddSecondFactorToLoginPolicyResponse> AddSecondFactorToLoginPolicyAsync(global::Mivilin.Admin.V1.AddSecondFactorToLoginPolicyRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return AddSecondFactorToLoginPolicyAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.AddSecondFactorToLoginPolicyResponse> AddSecondFactorToLoginPolicyAsync(global::Mivilin.Admin.V1.AddSecondFactorToLoginPolicyRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_AddSecondFactorToLoginPolicy, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.RemoveSecondFactorFromLoginPolicyResponse RemoveSecondFactorFromLoginPolicy(global::Mivilin.Admin.V1.RemoveSecondFactorFromLoginPolicyRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return RemoveSecondFactorFromLoginPolicy(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.RemoveSecondFactorFromLoginPolicyResponse RemoveSecondFactorFromLoginPolicy(global::Mivilin.Admin.V1.RemoveSecondFactorFromLoginPolicyRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_RemoveSecondFactorFromLoginPolicy, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.RemoveSecondFactorFromLoginPolicyResponse> RemoveSecondFactorFromLoginPolicyAsync(global::Mivilin.Admin.V1.RemoveSecondFactorFromLoginPolicyRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return RemoveSecondFactorFromLoginPolicyAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.RemoveSecondFactorFromLoginPolicyResponse> RemoveSecondFactorFromLoginPolicyAsync(global::Mivilin.Admin.V1.RemoveSecondFactorFromLoginPolicyRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_RemoveSecondFactorFromLoginPolicy, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.ListLoginPolicyMultiFactorsResponse ListLoginPolicyMultiFactors(global::Mivilin.Admin.V1.ListLoginPolicyMultiFactorsRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return ListLoginPolicyMultiFactors(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.ListLoginPolicyMultiFactorsResponse ListLoginPolicyMultiFactors(global::Mivilin.Admin.V1.ListLoginPolicyMultiFactorsRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_ListLoginPolicyMultiFactors, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.ListLoginPolicyMultiFactorsResponse> ListLoginPolicyMultiFactorsAsync(global::Mivilin.Admin.V1.ListLoginPolicyMultiFactorsRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return ListLoginPolicyMultiFactorsAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.ListLoginPolicyMultiFactorsResponse> ListLoginPolicyMultiFactorsAsync(global::Mivilin.Admin.V1.ListLoginPolicyMultiFactorsRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_ListLoginPolicyMultiFactors, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.AddMultiFactorToLoginPolicyResponse AddMultiFactorToLoginPolicy(global::Mivilin.Admin.V1.AddMultiFactorToLoginPolicyRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return AddMultiFactorToLoginPolicy(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.AddMultiFactorToLoginPolicyResponse AddMultiFactorToLoginPolicy(global::Mivilin.Admin.V1.AddMultiFactorToLoginPolicyRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_AddMultiFactorToLoginPolicy, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.AddMultiFactorToLoginPolicyResponse> AddMultiFactorToLoginPolicyAsync(global::Mivilin.Admin.V1.AddMultiFactorToLoginPolicyRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return AddMultiFactorToLoginPolicyAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.AddMultiFactorToLoginPolicyResponse> AddMultiFactorToLoginPolicyAsync(global::Mivilin.Admin.V1.AddMultiFactorToLoginPolicyRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_AddMultiFactorToLoginPolicy, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.RemoveMultiFactorFromLoginPolicyResponse RemoveMultiFactorFromLoginPolicy(global::Mivilin.Admin.V1.RemoveMultiFactorFromLoginPolicyRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return RemoveMultiFactorFromLoginPolicy(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.RemoveMultiFactorFromLoginPolicyResponse RemoveMultiFactorFromLoginPolicy(global::Mivilin.Admin.V1.RemoveMultiFactorFromLoginPolicyRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_RemoveMultiFactorFromLoginPolicy, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.RemoveMultiFactorFromLoginPolicyResponse> RemoveMultiFactorFromLoginPolicyAsync(global::Mivilin.Admin.V1.RemoveMultiFactorFromLoginPolicyRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return RemoveMultiFactorFromLoginPolicyAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.RemoveMultiFactorFromLoginPolicyResponse> RemoveMultiFactorFromLoginPolicyAsync(global::Mivilin.Admin.V1.RemoveMultiFactorFromLoginPolicyRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_RemoveMultiFactorFromLoginPolicy, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.GetPasswordComplexityPolicyResponse GetPasswordComplexityPolicy(global::Mivilin.Admin.V1.GetPasswordComplexityPolicyRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetPasswordComplexityPolicy(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.GetPasswordComplexityPolicyResponse GetPasswordComplexityPolicy(global::Mivilin.Admin.V1.GetPasswordComplexityPolicyRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_GetPasswordComplexityPolicy, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.GetPasswordComplexityPolicyResponse> GetPasswordComplexityPolicyAsync(global::Mivilin.Admin.V1.GetPasswordComplexityPolicyRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetPasswordComplexityPolicyAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.GetPasswordComplexityPolicyResponse> GetPasswordComplexityPolicyAsync(global::Mivilin.Admin.V1.GetPasswordComplexityPolicyRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_GetPasswordComplexityPolicy, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.UpdatePasswordComplexityPolicyResponse UpdatePasswordComplexityPolicy(global::Mivilin.Admin.V1.UpdatePasswordComplexityPolicyRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return UpdatePasswordComplexityPolicy(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.UpdatePasswordComplexityPolicyResponse UpdatePasswordComplexityPolicy(global::Mivilin.Admin.V1.UpdatePasswordComplexityPolicyRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_UpdatePasswordComplexityPolicy, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.UpdatePasswordComplexityPolicyResponse> UpdatePasswordComplexityPolicyAsync(global::Mivilin.Admin.V1.UpdatePasswordComplexityPolicyRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return UpdatePasswordComplexityPolicyAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.UpdatePasswordComplexityPolicyResponse> UpdatePasswordComplexityPolicyAsync(global::Mivilin.Admin.V1.UpdatePasswordComplexityPolicyRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_UpdatePasswordComplexityPolicy, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.GetPasswordAgePolicyResponse GetPasswordAgePolicy(global::Mivilin.Admin.V1.GetPasswordAgePolicyRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetPasswordAgePolicy(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.GetPasswordAgePolicyResponse GetPasswordAgePolicy(global::Mivilin.Admin.V1.GetPasswordAgePolicyRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_GetPasswordAgePolicy, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.GetPasswordAgePolicyResponse> GetPasswordAgePolicyAsync(global::Mivilin.Admin.V1.GetPasswordAgePolicyRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetPasswordAgePolicyAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.GetPasswordAgePolicyResponse> GetPasswordAgePolicyAsync(global::Mivilin.Admin.V1.GetPasswordAgePolicyRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_GetPasswordAgePolicy, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.UpdatePasswordAgePolicyResponse UpdatePasswordAgePolicy(global::Mivilin.Admin.V1.UpdatePasswordAgePolicyRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return UpdatePasswordAgePolicy(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.UpdatePasswordAgePolicyResponse UpdatePasswordAgePolicy(global::Mivilin.Admin.V1.UpdatePasswordAgePolicyRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_UpdatePasswordAgePolicy, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.UpdatePasswordAgePolicyResponse> UpdatePasswordAgePolicyAsync(global::Mivilin.Admin.V1.UpdatePasswordAgePolicyRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return UpdatePasswordAgePolicyAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.UpdatePasswordAgePolicyResponse> UpdatePasswordAgePolicyAsync(global::Mivilin.Admin.V1.UpdatePasswordAgePolicyRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_UpdatePasswordAgePolicy, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.GetPasswordLockoutPolicyResponse GetPasswordLockoutPolicy(global::Mivilin.Admin.V1.GetPasswordLockoutPolicyRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetPasswordLockoutPolicy(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.GetPasswordLockoutPolicyResponse GetPasswordLockoutPolicy(global::Mivilin.Admin.V1.GetPasswordLockoutPolicyRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_GetPasswordLockoutPolicy, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.GetPasswordLockoutPolicyResponse> GetPasswordLockoutPolicyAsync(global::Mivilin.Admin.V1.GetPasswordLockoutPolicyRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetPasswordLockoutPolicyAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.GetPasswordLockoutPolicyResponse> GetPasswordLockoutPolicyAsync(global::Mivilin.Admin.V1.GetPasswordLockoutPolicyRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_GetPasswordLockoutPolicy, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.UpdatePasswordLockoutPolicyResponse UpdatePasswordLockoutPolicy(global::Mivilin.Admin.V1.UpdatePasswordLockoutPolicyRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return UpdatePasswordLockoutPolicy(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.UpdatePasswordLockoutPolicyResponse UpdatePasswordLockoutPolicy(global::Mivilin.Admin.V1.UpdatePasswordLockoutPolicyRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_UpdatePasswordLockoutPolicy, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.UpdatePasswordLockoutPolicyResponse> UpdatePasswordLockoutPolicyAsync(global::Mivilin.Admin.V1.UpdatePasswordLockoutPolicyRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return UpdatePasswordLockoutPolicyAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.UpdatePasswordLockoutPolicyResponse> UpdatePasswordLockoutPolicyAsync(global::Mivilin.Admin.V1.UpdatePasswordLockoutPolicyRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_UpdatePasswordLockoutPolicy, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.GetPrivacyPolicyResponse GetPrivacyPolicy(global::Mivilin.Admin.V1.GetPrivacyPolicyRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetPrivacyPolicy(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.GetPrivacyPolicyResponse GetPrivacyPolicy(global::Mivilin.Admin.V1.GetPrivacyPolicyRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_GetPrivacyPolicy, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.GetPrivacyPolicyResponse> GetPrivacyPolicyAsync(global::Mivilin.Admin.V1.GetPrivacyPolicyRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetPrivacyPolicyAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.GetPrivacyPolicyResponse> GetPrivacyPolicyAsync(global::Mivilin.Admin.V1.GetPrivacyPolicyRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_GetPrivacyPolicy, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.UpdatePrivacyPolicyResponse UpdatePrivacyPolicy(global::Mivilin.Admin.V1.UpdatePrivacyPolicyRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return UpdatePrivacyPolicy(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.UpdatePrivacyPolicyResponse UpdatePrivacyPolicy(global::Mivilin.Admin.V1.UpdatePrivacyPolicyRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_UpdatePrivacyPolicy, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.UpdatePrivacyPolicyResponse> UpdatePrivacyPolicyAsync(global::Mivilin.Admin.V1.UpdatePrivacyPolicyRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return UpdatePrivacyPolicyAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.UpdatePrivacyPolicyResponse> UpdatePrivacyPolicyAsync(global::Mivilin.Admin.V1.UpdatePrivacyPolicyRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_UpdatePrivacyPolicy, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.GetDefaultInitMessageTextResponse GetDefaultInitMessageText(global::Mivilin.Admin.V1.GetDefaultInitMessageTextRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetDefaultInitMessageText(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.GetDefaultInitMessageTextResponse GetDefaultInitMessageText(global::Mivilin.Admin.V1.GetDefaultInitMessageTextRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_GetDefaultInitMessageText, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.GetDefaultInitMessageTextResponse> GetDefaultInitMessageTextAsync(global::Mivilin.Admin.V1.GetDefaultInitMessageTextRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetDefaultInitMessageTextAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.GetDefaultInitMessageTextResponse> GetDefaultInitMessageTextAsync(global::Mivilin.Admin.V1.GetDefaultInitMessageTextRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_GetDefaultInitMessageText, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.GetCustomInitMessageTextResponse GetCustomInitMessageText(global::Mivilin.Admin.V1.GetCustomInitMessageTextRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetCustomInitMessageText(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.GetCustomInitMessageTextResponse GetCustomInitMessageText(global::Mivilin.Admin.V1.GetCustomInitMessageTextRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_GetCustomInitMessageText, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.GetCustomInitMessageTextResponse> GetCustomInitMessageTextAsync(global::Mivilin.Admin.V1.GetCustomInitMessageTextRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetCustomInitMessageTextAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.GetCustomInitMessageTextResponse> GetCustomInitMessageTextAsync(global::Mivilin.Admin.V1.GetCustomInitMessageTextRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_GetCustomInitMessageText, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.SetDefaultInitMessageTextResponse SetDefaultInitMessageText(global::Mivilin.Admin.V1.SetDefaultInitMessageTextRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return SetDefaultInitMessageText(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.SetDefaultInitMessageTextResponse SetDefaultInitMessageText(global::Mivilin.Admin.V1.SetDefaultInitMessageTextRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_SetDefaultInitMessageText, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.SetDefaultInitMessageTextResponse> SetDefaultInitMessageTextAsync(global::Mivilin.Admin.V1.SetDefaultInitMessageTextRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return SetDefaultInitMessageTextAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.SetDefaultInitMessageTextResponse> SetDefaultInitMessageTextAsync(global::Mivilin.Admin.V1.SetDefaultInitMessageTextRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_SetDefaultInitMessageText, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.GetDefaultPasswordResetMessageTextResponse GetDefaultPasswordResetMessageText(global::Mivilin.Admin.V1.GetDefaultPasswordResetMessageTextRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetDefaultPasswordResetMessageText(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.GetDefaultPasswordResetMessageTextResponse GetDefaultPasswordResetMessageText(global::Mivilin.Admin.V1.GetDefaultPasswordResetMessageTextRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_GetDefaultPasswordResetMessageText, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.GetDefaultPasswordResetMessageTextResponse> GetDefaultPasswordResetMessageTextAsync(global::Mivilin.Admin.V1.GetDefaultPasswordResetMessageTextRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetDefaultPasswordResetMessageTextAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.GetDefaultPasswordResetMessageTextResponse> GetDefaultPasswordResetMessageTextAsync(global::Mivilin.Admin.V1.GetDefaultPasswordResetMessageTextRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_GetDefaultPasswordResetMessageText, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.GetCustomPasswordResetMessageTextResponse GetCustomPasswordResetMessageText(global::Mivilin.Admin.V1.GetCustomPasswordResetMessageTextRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetCustomPasswordResetMessageText(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.GetCustomPasswordResetMessageTextResponse GetCustomPasswordResetMessageText(global::Mivilin.Admin.V1.GetCustomPasswordResetMessageTextRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_GetCustomPasswordResetMessageText, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.GetCustomPasswordResetMessageTextResponse> GetCustomPasswordResetMessageTextAsync(global::Mivilin.Admin.V1.GetCustomPasswordResetMessageTextRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetCustomPasswordResetMessageTextAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.GetCustomPasswordResetMessageTextResponse> GetCustomPasswordResetMessageTextAsync(global::Mivilin.Admin.V1.GetCustomPasswordResetMessageTextRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_GetCustomPasswordResetMessageText, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.SetDefaultPasswordResetMessageTextResponse SetDefaultPasswordResetMessageText(global::Mivilin.Admin.V1.SetDefaultPasswordResetMessageTextRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return SetDefaultPasswordResetMessageText(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.SetDefaultPasswordResetMessageTextResponse SetDefaultPasswordResetMessageText(global::Mivilin.Admin.V1.SetDefaultPasswordResetMessageTextRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_SetDefaultPasswordResetMessageText, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.SetDefaultPasswordResetMessageTextResponse> SetDefaultPasswordResetMessageTextAsync(global::Mivilin.Admin.V1.SetDefaultPasswordResetMessageTextRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return SetDefaultPasswordResetMessageTextAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.SetDefaultPasswordResetMessageTextResponse> SetDefaultPasswordResetMessageTextAsync(global::Mivilin.Admin.V1.SetDefaultPasswordResetMessageTextRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_SetDefaultPasswordResetMessageText, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.GetDefaultVerifyEmailMessageTextResponse GetDefaultVerifyEmailMessageText(global::Mivilin.Admin.V1.GetDefaultVerifyEmailMessageTextRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetDefaultVerifyEmailMessageText(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.GetDefaultVerifyEmailMessageTextResponse GetDefaultVerifyEmailMessageText(global::Mivilin.Admin.V1.GetDefaultVerifyEmailMessageTextRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_GetDefaultVerifyEmailMessageText, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.GetDefaultVerifyEmailMessageTextResponse> GetDefaultVerifyEmailMessageTextAsync(global::Mivilin.Admin.V1.GetDefaultVerifyEmailMessageTextRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetDefaultVerifyEmailMessageTextAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.GetDefaultVerifyEmailMessageTextResponse> GetDefaultVerifyEmailMessageTextAsync(global::Mivilin.Admin.V1.GetDefaultVerifyEmailMessageTextRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_GetDefaultVerifyEmailMessageText, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.GetCustomVerifyEmailMessageTextResponse GetCustomVerifyEmailMessageText(global::Mivilin.Admin.V1.GetCustomVerifyEmailMessageTextRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetCustomVerifyEmailMessageText(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.GetCustomVerifyEmailMessageTextResponse GetCustomVerifyEmailMessageText(global::Mivilin.Admin.V1.GetCustomVerifyEmailMessageTextRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_GetCustomVerifyEmailMessageText, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.GetCustomVerifyEmailMessageTextResponse> GetCustomVerifyEmailMessageTextAsync(global::Mivilin.Admin.V1.GetCustomVerifyEmailMessageTextRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetCustomVerifyEmailMessageTextAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.GetCustomVerifyEmailMessageTextResponse> GetCustomVerifyEmailMessageTextAsync(global::Mivilin.Admin.V1.GetCustomVerifyEmailMessageTextRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_GetCustomVerifyEmailMessageText, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.SetDefaultVerifyEmailMessageTextResponse SetDefaultVerifyEmailMessageText(global::Mivilin.Admin.V1.SetDefaultVerifyEmailMessageTextRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return SetDefaultVerifyEmailMessageText(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.SetDefaultVerifyEmailMessageTextResponse SetDefaultVerifyEmailMessageText(global::Mivilin.Admin.V1.SetDefaultVerifyEmailMessageTextRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_SetDefaultVerifyEmailMessageText, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.SetDefaultVerifyEmailMessageTextResponse> SetDefaultVerifyEmailMessageTextAsync(global::Mivilin.Admin.V1.SetDefaultVerifyEmailMessageTextRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return SetDefaultVerifyEmailMessageTextAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.SetDefaultVerifyEmailMessageTextResponse> SetDefaultVerifyEmailMessageTextAsync(global::Mivilin.Admin.V1.SetDefaultVerifyEmailMessageTextRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_SetDefaultVerifyEmailMessageText, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.GetDefaultVerifyPhoneMessageTextResponse GetDefaultVerifyPhoneMessageText(global::Mivilin.Admin.V1.GetDefaultVerifyPhoneMessageTextRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetDefaultVerifyPhoneMessageText(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.GetDefaultVerifyPhoneMessageTextResponse GetDefaultVerifyPhoneMessageText(global::Mivilin.Admin.V1.GetDefaultVerifyPhoneMessageTextRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_GetDefaultVerifyPhoneMessageText, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.GetDefaultVerifyPhoneMessageTextResponse> GetDefaultVerifyPhoneMessageTextAsync(global::Mivilin.Admin.V1.GetDefaultVerifyPhoneMessageTextRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetDefaultVerifyPhoneMessageTextAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.GetDefaultVerifyPhoneMessageTextResponse> GetDefaultVerifyPhoneMessageTextAsync(global::Mivilin.Admin.V1.GetDefaultVerifyPhoneMessageTextRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_GetDefaultVerifyPhoneMessageText, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.GetCustomVerifyPhoneMessageTextResponse GetCustomVerifyPhoneMessageText(global::Mivilin.Admin.V1.GetCustomVerifyPhoneMessageTextRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetCustomVerifyPhoneMessageText(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.GetCustomVerifyPhoneMessageTextResponse GetCustomVerifyPhoneMessageText(global::Mivilin.Admin.V1.GetCustomVerifyPhoneMessageTextRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_GetCustomVerifyPhoneMessageText, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.GetCustomVerifyPhoneMessageTextResponse> GetCustomVerifyPhoneMessageTextAsync(global::Mivilin.Admin.V1.GetCustomVerifyPhoneMessageTextRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetCustomVerifyPhoneMessageTextAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.GetCustomVerifyPhoneMessageTextResponse> GetCustomVerifyPhoneMessageTextAsync(global::Mivilin.Admin.V1.GetCustomVerifyPhoneMessageTextRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_GetCustomVerifyPhoneMessageText, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.SetDefaultVerifyPhoneMessageTextResponse SetDefaultVerifyPhoneMessageText(global::Mivilin.Admin.V1.SetDefaultVerifyPhoneMessageTextRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return SetDefaultVerifyPhoneMessageText(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.SetDefaultVerifyPhoneMessageTextResponse SetDefaultVerifyPhoneMessageText(global::Mivilin.Admin.V1.SetDefaultVerifyPhoneMessageTextRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_SetDefaultVerifyPhoneMessageText, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.SetDefaultVerifyPhoneMessageTextResponse> SetDefaultVerifyPhoneMessageTextAsync(global::Mivilin.Admin.V1.SetDefaultVerifyPhoneMessageTextRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return SetDefaultVerifyPhoneMessageTextAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.SetDefaultVerifyPhoneMessageTextResponse> SetDefaultVerifyPhoneMessageTextAsync(global::Mivilin.Admin.V1.SetDefaultVerifyPhoneMessageTextRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_SetDefaultVerifyPhoneMessageText, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.GetDefaultDomainClaimedMessageTextResponse GetDefaultDomainClaimedMessageText(global::Mivilin.Admin.V1.GetDefaultDomainClaimedMessageTextRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetDefaultDomainClaimedMessageText(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.GetDefaultDomainClaimedMessageTextResponse GetDefaultDomainClaimedMessageText(global::Mivilin.Admin.V1.GetDefaultDomainClaimedMessageTextRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_GetDefaultDomainClaimedMessageText, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.GetDefaultDomainClaimedMessageTextResponse> GetDefaultDomainClaimedMessageTextAsync(global::Mivilin.Admin.V1.GetDefaultDomainClaimedMessageTextRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetDefaultDomainClaimedMessageTextAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.GetDefaultDomainClaimedMessageTextResponse> GetDefaultDomainClaimedMessageTextAsync(global::Mivilin.Admin.V1.GetDefaultDomainClaimedMessageTextRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_GetDefaultDomainClaimedMessageText, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.GetCustomDomainClaimedMessageTextResponse GetCustomDomainClaimedMessageText(global::Mivilin.Admin.V1.GetCustomDomainClaimedMessageTextRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetCustomDomainClaimedMessageText(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.GetCustomDomainClaimedMessageTextResponse GetCustomDomainClaimedMessageText(global::Mivilin.Admin.V1.GetCustomDomainClaimedMessageTextRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_GetCustomDomainClaimedMessageText, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.GetCustomDomainClaimedMessageTextResponse> GetCustomDomainClaimedMessageTextAsync(global::Mivilin.Admin.V1.GetCustomDomainClaimedMessageTextRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetCustomDomainClaimedMessageTextAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.GetCustomDomainClaimedMessageTextResponse> GetCustomDomainClaimedMessageTextAsync(global::Mivilin.Admin.V1.GetCustomDomainClaimedMessageTextRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_GetCustomDomainClaimedMessageText, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.SetDefaultDomainClaimedMessageTextResponse SetDefaultDomainClaimedMessageText(global::Mivilin.Admin.V1.SetDefaultDomainClaimedMessageTextRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return SetDefaultDomainClaimedMessageText(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.SetDefaultDomainClaimedMessageTextResponse SetDefaultDomainClaimedMessageText(global::Mivilin.Admin.V1.SetDefaultDomainClaimedMessageTextRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_SetDefaultDomainClaimedMessageText, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.SetDefaultDomainClaimedMessageTextResponse> SetDefaultDomainClaimedMessageTextAsync(global::Mivilin.Admin.V1.SetDefaultDomainClaimedMessageTextRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return SetDefaultDomainClaimedMessageTextAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.SetDefaultDomainClaimedMessageTextResponse> SetDefaultDomainClaimedMessageTextAsync(global::Mivilin.Admin.V1.SetDefaultDomainClaimedMessageTextRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_SetDefaultDomainClaimedMessageText, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.GetDefaultPasswordlessRegistrationMessageTextResponse GetDefaultPasswordlessRegistrationMessageText(global::Mivilin.Admin.V1.GetDefaultPasswordlessRegistrationMessageTextRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetDefaultPasswordlessRegistrationMessageText(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.GetDefaultPasswordlessRegistrationMessageTextResponse GetDefaultPasswordlessRegistrationMessageText(global::Mivilin.Admin.V1.GetDefaultPasswordlessRegistrationMessageTextRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_GetDefaultPasswordlessRegistrationMessageText, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.GetDefaultPasswordlessRegistrationMessageTextResponse> GetDefaultPasswordlessRegistrationMessageTextAsync(global::Mivilin.Admin.V1.GetDefaultPasswordlessRegistrationMessageTextRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetDefaultPasswordlessRegistrationMessageTextAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.GetDefaultPasswordlessRegistrationMessageTextResponse> GetDefaultPasswordlessRegistrationMessageTextAsync(global::Mivilin.Admin.V1.GetDefaultPasswordlessRegistrationMessageTextRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_GetDefaultPasswordlessRegistrationMessageText, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.GetCustomPasswordlessRegistrationMessageTextResponse GetCustomPasswordlessRegistrationMessageText(global::Mivilin.Admin.V1.GetCustomPasswordlessRegistrationMessageTextRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetCustomPasswordlessRegistrationMessageText(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.GetCustomPasswordlessRegistrationMessageTextResponse GetCustomPasswordlessRegistrationMessageText(global::Mivilin.Admin.V1.GetCustomPasswordlessRegistrationMessageTextRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_GetCustomPasswordlessRegistrationMessageText, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.GetCustomPasswordlessRegistrationMessageTextResponse> GetCustomPasswordlessRegistrationMessageTextAsync(global::Mivilin.Admin.V1.GetCustomPasswordlessRegistrationMessageTextRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetCustomPasswordlessRegistrationMessageTextAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.GetCustomPasswordlessRegistrationMessageTextResponse> GetCustomPasswordlessRegistrationMessageTextAsync(global::Mivilin.Admin.V1.GetCustomPasswordlessRegistrationMessageTextRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_GetCustomPasswordlessRegistrationMessageText, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.SetDefaultPasswordlessRegistrationMessageTextResponse SetDefaultPasswordlessRegistrationMessageText(global::Mivilin.Admin.V1.SetDefaultPasswordlessRegistrationMessageTextRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return SetDefaultPasswordlessRegistrationMessageText(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.SetDefaultPasswordlessRegistrationMessageTextResponse SetDefaultPasswordlessRegistrationMessageText(global::Mivilin.Admin.V1.SetDefaultPasswordlessRegistrationMessageTextRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_SetDefaultPasswordlessRegistrationMessageText, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.SetDefaultPasswordlessRegistrationMessageTextResponse> SetDefaultPasswordlessRegistrationMessageTextAsync(global::Mivilin.Admin.V1.SetDefaultPasswordlessRegistrationMessageTextRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return SetDefaultPasswordlessRegistrationMessageTextAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.SetDefaultPasswordlessRegistrationMessageTextResponse> SetDefaultPasswordlessRegistrationMessageTextAsync(global::Mivilin.Admin.V1.SetDefaultPasswordlessRegistrationMessageTextRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_SetDefaultPasswordlessRegistrationMessageText, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.GetDefaultLoginTextsResponse GetDefaultLoginTexts(global::Mivilin.Admin.V1.GetDefaultLoginTextsRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetDefaultLoginTexts(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.GetDefaultLoginTextsResponse GetDefaultLoginTexts(global::Mivilin.Admin.V1.GetDefaultLoginTextsRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_GetDefaultLoginTexts, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.GetDefaultLoginTextsResponse> GetDefaultLoginTextsAsync(global::Mivilin.Admin.V1.GetDefaultLoginTextsRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetDefaultLoginTextsAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.GetDefaultLoginTextsResponse> GetDefaultLoginTextsAsync(global::Mivilin.Admin.V1.GetDefaultLoginTextsRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_GetDefaultLoginTexts, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.GetCustomLoginTextsResponse GetCustomLoginTexts(global::Mivilin.Admin.V1.GetCustomLoginTextsRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetCustomLoginTexts(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.GetCustomLoginTextsResponse GetCustomLoginTexts(global::Mivilin.Admin.V1.GetCustomLoginTextsRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_GetCustomLoginTexts, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.GetCustomLoginTextsResponse> GetCustomLoginTextsAsync(global::Mivilin.Admin.V1.GetCustomLoginTextsRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetCustomLoginTextsAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.GetCustomLoginTextsResponse> GetCustomLoginTextsAsync(global::Mivilin.Admin.V1.GetCustomLoginTextsRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_GetCustomLoginTexts, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.SetCustomLoginTextsResponse SetCustomLoginText(global::Mivilin.Admin.V1.SetCustomLoginTextsRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return SetCustomLoginText(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.SetCustomLoginTextsResponse SetCustomLoginText(global::Mivilin.Admin.V1.SetCustomLoginTextsRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_SetCustomLoginText, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.SetCustomLoginTextsResponse> SetCustomLoginTextAsync(global::Mivilin.Admin.V1.SetCustomLoginTextsRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return SetCustomLoginTextAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.SetCustomLoginTextsResponse> SetCustomLoginTextAsync(global::Mivilin.Admin.V1.SetCustomLoginTextsRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_SetCustomLoginText, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.ResetCustomLoginTextsToDefaultResponse ResetCustomLoginTextToDefault(global::Mivilin.Admin.V1.ResetCustomLoginTextsToDefaultRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return ResetCustomLoginTextToDefault(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.ResetCustomLoginTextsToDefaultResponse ResetCustomLoginTextToDefault(global::Mivilin.Admin.V1.ResetCustomLoginTextsToDefaultRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_ResetCustomLoginTextToDefault, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.ResetCustomLoginTextsToDefaultResponse> ResetCustomLoginTextToDefaultAsync(global::Mivilin.Admin.V1.ResetCustomLoginTextsToDefaultRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return ResetCustomLoginTextToDefaultAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.ResetCustomLoginTextsToDefaultResponse> ResetCustomLoginTextToDefaultAsync(global::Mivilin.Admin.V1.ResetCustomLoginTextsToDefaultRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_ResetCustomLoginTextToDefault, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.ListIAMMemberRolesResponse ListIAMMemberRoles(global::Mivilin.Admin.V1.ListIAMMemberRolesRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return ListIAMMemberRoles(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.ListIAMMemberRolesResponse ListIAMMemberRoles(global::Mivilin.Admin.V1.ListIAMMemberRolesRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_ListIAMMemberRoles, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.ListIAMMemberRolesResponse> ListIAMMemberRolesAsync(global::Mivilin.Admin.V1.ListIAMMemberRolesRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return ListIAMMemberRolesAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.ListIAMMemberRolesResponse> ListIAMMemberRolesAsync(global::Mivilin.Admin.V1.ListIAMMemberRolesRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_ListIAMMemberRoles, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.ListIAMMembersResponse ListIAMMembers(global::Mivilin.Admin.V1.ListIAMMembersRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return ListIAMMembers(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.ListIAMMembersResponse ListIAMMembers(global::Mivilin.Admin.V1.ListIAMMembersRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_ListIAMMembers, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.ListIAMMembersResponse> ListIAMMembersAsync(global::Mivilin.Admin.V1.ListIAMMembersRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return ListIAMMembersAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.ListIAMMembersResponse> ListIAMMembersAsync(global::Mivilin.Admin.V1.ListIAMMembersRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_ListIAMMembers, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.AddIAMMemberResponse AddIAMMember(global::Mivilin.Admin.V1.AddIAMMemberRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return AddIAMMember(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.AddIAMMemberResponse AddIAMMember(global::Mivilin.Admin.V1.AddIAMMemberRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_AddIAMMember, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.AddIAMMemberResponse> AddIAMMemberAsync(global::Mivilin.Admin.V1.AddIAMMemberRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return AddIAMMemberAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.AddIAMMemberResponse> AddIAMMemberAsync(global::Mivilin.Admin.V1.AddIAMMemberRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_AddIAMMember, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.UpdateIAMMemberResponse UpdateIAMMember(global::Mivilin.Admin.V1.UpdateIAMMemberRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return UpdateIAMMember(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Mivilin.Admin.V1.UpdateIAMMemberResponse UpdateIAMMember(global::Mivilin.Admin.V1.UpdateIAMMemberRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_UpdateIAMMember, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.UpdateIAMMemberResponse> UpdateIAMMemberAsync(global::Mivilin.Admin.V1.UpdateIAMMemberRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return UpdateIAMMemberAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Mivilin.Admin.V1.UpdateIAMMemberResponse> UpdateIAMMemberAsync(global::Mivilin.Admin.V1.UpdateIAMMemberRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_UpdateIAMMember, null, options, request);
+      }
       /// <summary>
       /// IAM
       /// </summary>

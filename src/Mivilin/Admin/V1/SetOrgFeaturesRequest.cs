@@ -89,7 +89,7 @@ namespace Mivilin.Admin.V1 {
 
     /// <summary>Field number for the "State" field.</summary>
     public const int StateFieldNumber = 4;
-    private global::Mivilin.Features.V1.FeaturesState state_ = global::Mivilin.Features.V1.FeaturesState.Unspecified;
+    private global::Mivilin.Features.V1.FeaturesState state_ = global::Mivilin.Features.V1.FeaturesState.Active;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public global::Mivilin.Features.V1.FeaturesState State {
       get { return state_; }
@@ -304,7 +304,7 @@ namespace Mivilin.Admin.V1 {
       if (OrgId.Length != 0) hash ^= OrgId.GetHashCode();
       if (TierName.Length != 0) hash ^= TierName.GetHashCode();
       if (Description.Length != 0) hash ^= Description.GetHashCode();
-      if (State != global::Mivilin.Features.V1.FeaturesState.Unspecified) hash ^= State.GetHashCode();
+      if (State != global::Mivilin.Features.V1.FeaturesState.Active) hash ^= State.GetHashCode();
       if (StateDescription.Length != 0) hash ^= StateDescription.GetHashCode();
       if (auditLogRetention_ != null) hash ^= AuditLogRetention.GetHashCode();
       if (LoginPolicyUsernameLogin != false) hash ^= LoginPolicyUsernameLogin.GetHashCode();
@@ -350,7 +350,7 @@ namespace Mivilin.Admin.V1 {
         output.WriteRawTag(26);
         output.WriteString(Description);
       }
-      if (State != global::Mivilin.Features.V1.FeaturesState.Unspecified) {
+      if (State != global::Mivilin.Features.V1.FeaturesState.Active) {
         output.WriteRawTag(32);
         output.WriteEnum((int) State);
       }
@@ -431,7 +431,7 @@ namespace Mivilin.Admin.V1 {
       if (Description.Length != 0) {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(Description);
       }
-      if (State != global::Mivilin.Features.V1.FeaturesState.Unspecified) {
+      if (State != global::Mivilin.Features.V1.FeaturesState.Active) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) State);
       }
       if (StateDescription.Length != 0) {
@@ -499,7 +499,7 @@ namespace Mivilin.Admin.V1 {
       if (other.Description.Length != 0) {
         Description = other.Description;
       }
-      if (other.State != global::Mivilin.Features.V1.FeaturesState.Unspecified) {
+      if (other.State != global::Mivilin.Features.V1.FeaturesState.Active) {
         State = other.State;
       }
       if (other.StateDescription.Length != 0) {
