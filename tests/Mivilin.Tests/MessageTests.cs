@@ -57,4 +57,20 @@ public class MessageTests
         var policy = new Mivilin.Policy.V1.LoginPolicy { PasswordlessType = Mivilin.Policy.V1.PasswordlessType.Allowed, HidePasswordReset = true };
         Assert.Equal(policy, JsonParser.Default.Parse<Mivilin.Policy.V1.LoginPolicy>(JsonFormatter.Default.Format(policy)));
     }
+
+    [Fact]
+    public void AuthGetMyUserResponseCarryingAGeneratedUserSurvivesTheWireAndPrintsAsJson()
+    {
+        var response = new Mivilin.Auth.V1.GetMyUserResponse
+        {
+            User = new Mivilin.User.V1.User { Id = "u", Machine = new Machine { Name = "ci" } },
+            LastLogin = Timestamp.FromDateTime(new System.DateTime(2026, 3, 4, 0, 0, 0, System.DateTimeKind.Utc)),
+        };
+
+        var bytes = RoundTrip(response).ToByteArray();
+        Assert.Equal("0a090a017542040a0263691206", System.Convert.ToHexString(bytes, 0, 13).ToLowerInvariant());
+        var json = JsonFormatter.Default.Format(response);
+        Assert.Contains("\"lastLogin\": \"2026-03-04T00:00:00Z\"", json);
+        Assert.Equal(response, JsonParser.Default.Parse<Mivilin.Auth.V1.GetMyUserResponse>(json));
+    }
 }
